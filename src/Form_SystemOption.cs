@@ -101,8 +101,8 @@ namespace TinyNetworkAnalyzer
                 }
             }
 
-            // This is checked whichever clock is chosen, so a frequency of zero blocks every save.
-            if (this.external_clock_frequency == 0.0)
+            // Only the external clock uses the frequency, so only it refuses a frequency of zero.
+            if (this.use_external_clock == true && this.external_clock_frequency == 0.0)
             {
                 MessageBox.Show("Invalid frequency value.", "Error");
                 return;                
