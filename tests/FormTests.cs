@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Xunit;
@@ -11,9 +12,11 @@ namespace TinyNetworkAnalyzer.Tests
     /// </summary>
     public class FormTests
     {
+        private const string KEY = @"TinyNetworkAnalyzer\test\sub";
+
         public FormTests()
         {
-            Registry.CurrentUser.DeleteSubKeyTree(@"TinyNetworkAnalyzer\test\sub", false);
+            Registry.CurrentUser.DeleteSubKeyTree(KEY, false);
         }
 
         private static T Find<T>(Form form, string name) where T : Control
@@ -21,19 +24,45 @@ namespace TinyNetworkAnalyzer.Tests
             return (T)form.Controls.Find(name, true)[0];
         }
 
+        private static Form1 Measure()
+        {
+            Form1 form = new Form1();
+            form.Show();
+            Find<ComboBox>(form, "comboBox_Port").Text = Environment.GetEnvironmentVariable("BOARD_PORT");
+            Find<TextBox>(form, "textBox_PointN").Text = "5";
+
+            Find<Button>(form, "button_Measure").PerformClick();
+            return form;
+        }
+
         [Fact]
         public void MeasureSweepsTheBoard()
         {
-            using (Form1 form = new Form1()) {
-                form.Show();
-                Find<ComboBox>(form, "comboBox_Port").Text = Environment.GetEnvironmentVariable("BOARD_PORT");
-                Find<TextBox>(form, "textBox_PointN").Text = "5";
-
-                Find<Button>(form, "button_Measure").PerformClick();
-
+            using (Form1 form = Measure()) {
                 Assert.Equal(5, Find<ProgressBar>(form, "progressBar1").Value);
                 Assert.True(Find<Button>(form, "button_Save").Enabled);
                 Assert.Equal(MeasurementTests.R_LOAD, form.measurement.z_real[4], 0);
+            }
+        }
+
+        [Fact]
+        public void MeasureTakesTheStoredClockAndPlots()
+        {
+            RegistryKey key = Registry.CurrentUser.CreateSubKey(KEY);
+            key.SetValue("UseExternalClock", "True");
+            key.SetValue("ExternalClockFrequency", "16000000");
+            key.SetValue("UseGnuplot", "True");
+            // Stands in for gnuplot here: it takes any arguments and shows nothing.
+            key.SetValue("GnuplotExePath", "/bin/echo");
+            key.SetValue("LogX", "True");
+            key.Close();
+            string plot = Path.Combine(Path.GetTempPath(), "TinyNetworkAnalyzer.plt");
+            File.Delete(plot);
+
+            using (Form1 form = Measure()) {
+                Assert.Equal(Measurement.clock_source_val.EXT, form.measurement.clock_source);
+                Assert.Equal(MeasurementTests.R_LOAD, form.measurement.z_real[4], 0);
+                Assert.Contains("set log xx2", File.ReadAllLines(plot));
             }
         }
 
