@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.IO.Ports;
 using System.Numerics;
@@ -109,6 +110,27 @@ namespace TinyNetworkAnalyzer.Tests
             m.DumpDataFileAsCSV(file);
 
             Assert.Equal(new[] { header, row }, File.ReadAllLines(file));
+        }
+
+        [Fact]
+        public void DumpsKeepTheDecimalPointUnderACommaCulture()
+        {
+            Measurement m = OnePoint(Measurement.measure_val.IMPEDANCE);
+            m.dumptype = Measurement.dumptype_val.FORMATTED;
+            m.z_real[0] = 7.5;
+            string csv = Path.GetTempFileName(), plt = Path.GetTempFileName();
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try {
+                m.DumpDataFileAsCSV(csv);
+                m.DumpDataFileAsGNUPLOT(plt);
+            }
+            finally {
+                CultureInfo.CurrentCulture = culture;
+            }
+
+            Assert.Equal("1000, 7.5, 8", File.ReadAllLines(csv)[1]);
+            Assert.Contains("1000\t1\t2\t7.5", File.ReadAllLines(plt));
         }
 
         [Fact]
