@@ -29,10 +29,10 @@ namespace TinyNetworkAnalyzer
             // disabled.
             now_profile = Registry.CurrentUser.OpenSubKey(@"TinyNetworkAnalyzer\test\sub", false);
             if (now_profile != null) {
-                object rs;
+                string rs;
                 rs = (System.String)now_profile.GetValue("UseGnuplot");
                 if (rs != null) {
-                    this.use_gnuplot = Convert.ToBoolean((System.String)rs);
+                    this.use_gnuplot = Convert.ToBoolean(rs);
                     // Setting Checked raises CheckedChanged, which enables or disables the path
                     // and log controls to match.
                     this.checkBox_UseGnuplot.Checked = this.use_gnuplot;
@@ -41,13 +41,13 @@ namespace TinyNetworkAnalyzer
                 if (rs != null) {
                     // The path loads even when the program is turned off, so it survives being
                     // toggled.
-                    this.gnuplot_exe_path = (System.String)rs;
+                    this.gnuplot_exe_path = rs;
                     this.textBox_GnuplotPath.Text = this.gnuplot_exe_path;
                 }
 
                 rs = (System.String)now_profile.GetValue("LogX");
                 if (rs != null) {
-                    this.log_x = Convert.ToBoolean((System.String)rs);
+                    this.log_x = Convert.ToBoolean(rs);
                     this.checkBox_LogX.Checked = this.log_x;
                 }
 

@@ -29,13 +29,13 @@ namespace TinyNetworkAnalyzer
             // internal clock with the frequency box disabled.
             now_profile = Registry.CurrentUser.OpenSubKey(@"TinyNetworkAnalyzer\test\sub", false);
             if (now_profile != null) {
-                object rs;
+                string rs;
                 // Both values are stored as strings. SetValue turns the double frequency into a
                 // string, so both casts hold.
                 rs = (System.String)now_profile.GetValue("UseExternalClock");
                 if (rs != null) {
                     // Reads back the "True" or "False" text that bool.ToString wrote.
-                    this.use_external_clock = Convert.ToBoolean((System.String)rs);
+                    this.use_external_clock = Convert.ToBoolean(rs);
                     if (this.use_external_clock == true) {
                         this.radioButton_InternalClock.Checked = false;
                         this.radioButton_ExternalClock.Checked = true;
@@ -50,7 +50,7 @@ namespace TinyNetworkAnalyzer
                 // Stored in Hz and shown in MHz, so 16000000 appears as 16.
                 rs = (System.String)now_profile.GetValue("ExternalClockFrequency");
                 if (rs != null) {
-                    this.external_clock_frequency = Convert.ToDouble((System.String)rs);
+                    this.external_clock_frequency = Convert.ToDouble(rs);
                     // Show in MHz.
                     this.textBox_Frequency.Text =
                             (this.external_clock_frequency / 1000000).ToString();
